@@ -82,7 +82,7 @@ namespace Template2
     		this.lblcol1.PsgIntl = -1;
     		this.lblcol1.Size = new System.Drawing.Size(55, 13);
     		this.lblcol1.TabIndex = 1;
-    		this.lblcol1.Text = "Colum1";
+    		this.lblcol1.Text = "Column1";
     		// 
     		// edcol1
     		// 
