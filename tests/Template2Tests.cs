@@ -18,9 +18,18 @@ namespace Tests
             return (T)form.Controls.Find(name, true).Single();
         }
 
-        static DataGridView Grid(Form form)
+        static string[] Headers(DataGridView grid)
         {
-            return form.Controls.OfType<DataGridView>().Single();
+            return grid.Columns.Cast<DataGridViewColumn>().Select(column => column.HeaderText).ToArray();
+        }
+
+        // The view and the lookup list every record under the columns Column1 and Column2.
+        static DataGridView AssertListsAllRecords(Form form)
+        {
+            DataGridView grid = form.Controls.OfType<DataGridView>().Single();
+            Assert.Equal(new[] { "Column1", "Column2" }, Headers(grid));
+            Assert.Equal(new[] { "Alpha", "Beta", "Gamma" }, Cells(grid, 0));
+            return grid;
         }
 
         static string[] Cells(DataGridView grid, int column)
@@ -42,7 +51,7 @@ namespace Tests
                     Assert.Equal(new DateTime(2024, 1, 15, 10, 30, 0), Find<DateTimePicker>(editor, "dtcol2").Value);
                     Assert.True(Find<CheckBox>(editor, "chkcol3").Checked);
                     DataGridView details = Find<DataGridView>(editor, "gridDetails");
-                    Assert.Equal(new[] { "id", "ColumnD1", "ColumnD2" }, details.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText));
+                    Assert.Equal(new[] { "id", "ColumnD1", "ColumnD2" }, Headers(details));
                     Assert.Equal(new[] { "Alpha first", "Alpha second" }, Cells(details, 1));
                     Assert.Equal(new[] { "1", "1" }, Cells(details, 0));
                 }
@@ -56,9 +65,7 @@ namespace Tests
             using (ViewGrid view = new ViewGrid(typeof(Template2.Template2)))
             {
                 view.Show();
-                DataGridView grid = Grid(view);
-                Assert.Equal(new[] { "Column1", "Column2" }, grid.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText));
-                Assert.Equal(new[] { "Alpha", "Beta", "Gamma" }, Cells(grid, 0));
+                DataGridView grid = AssertListsAllRecords(view);
                 Find<TextBox>(view, "column1").Text = "ET";
                 Assert.Equal(new[] { "Beta" }, Cells(grid, 0));
                 Find<TextBox>(view, "column1").Text = "";
@@ -74,9 +81,7 @@ namespace Tests
             using (LookupGrid lookup = new LookupGrid(typeof(Template2.Template2)))
             {
                 lookup.Show();
-                DataGridView grid = Grid(lookup);
-                Assert.Equal(new[] { "Column1", "Column2" }, grid.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText));
-                Assert.Equal(new[] { "Alpha", "Beta", "Gamma" }, Cells(grid, 0));
+                AssertListsAllRecords(lookup);
                 lookup.Pick(2);
                 Assert.Equal(3, lookup.PickedKey);
                 Assert.Equal("Gamma", lookup.PickedDisplay);
