@@ -52,7 +52,7 @@ namespace Template2
             	this.ColumnD2});
     		this.gridDetails.PsgFieldKey = "detailid";
     		this.gridDetails.PsgServerTableName = "template2d";
-    		this.gridDetails.RowTemplate.DefaultCellStyle.SelectionBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(255)))));
+    		this.gridDetails.RowTemplate.DefaultCellStyle.SelectionBackColor = System.Drawing.Color.FromArgb(128, 128, 255);
             this.gridDetails.Size = new System.Drawing.Size(618, 155);
             // 
             // panelDetalii

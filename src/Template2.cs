@@ -66,7 +66,7 @@ namespace Template2
     				table = (Template2BE.Template2DataTable)SetMainData(dt, table);
     				// Assumes the header table came back with at least one row; an empty result
     				// makes Rows[0] throw.
-    				rowA = (Template2BE.Template2Row)(table.Rows[0]);
+    				rowA = (Template2BE.Template2Row)table.Rows[0];
     				break;
 
                 case "TEMPLATE2D":
